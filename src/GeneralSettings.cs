@@ -1,0 +1,4 @@
+public static class GeneralSettings
+{
+    public static int isTutorial;
+}
