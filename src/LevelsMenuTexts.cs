@@ -36,14 +36,14 @@ public class LevelsMenuTexts : MonoBehaviour
 
     private void Start()
     {
-        SetLanguageInLelves();
+        SetLanguageInLevels();
     }
 
     /// <summary>
     /// Runs once from Start, so a language change mid-level is not reflected until the scene
     /// reloads.
     /// </summary>
-    void SetLanguageInLelves()
+    void SetLanguageInLevels()
     {
         // Refresh first so the fields read below hold the current language, not stale values.
         LanguageManager.RefreshJSON();
